@@ -1,0 +1,17 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace LorvaVia.NetworkProtocol {
+#region Enums
+public enum RefType {
+  [pbr::OriginalName("CrossProcess")] CrossProcess = 0,
+  [pbr::OriginalName("CrossThread")] CrossThread = 1,
+}
+#endregion
+}
+
+#endregion Designer generated code
