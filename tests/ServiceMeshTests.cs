@@ -26,6 +26,16 @@ public class ServiceMeshTests
     {
     }
 
+    class Binder : ServiceBinderBase
+    {
+        public readonly List<(string Path, ClientStreamingServerMethod<ServiceMeshMetric, MeshProbeDownstream> Handler)> Added = new();
+
+        public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, ClientStreamingServerMethod<TRequest, TResponse> handler)
+        {
+            Added.Add((method.FullName, (ClientStreamingServerMethod<ServiceMeshMetric, MeshProbeDownstream>)(object)handler));
+        }
+    }
+
     static async Task<T> Serve<T>(ServiceMeshMetricService.ServiceMeshMetricServiceBase impl, System.Func<ServiceMeshMetricService.ServiceMeshMetricServiceClient, Task<T>> use)
     {
         var server = new Server
@@ -79,6 +89,17 @@ public class ServiceMeshTests
             return e.StatusCode;
         });
         Assert.Equal(StatusCode.Unimplemented, status);
+    }
+
+    [Fact]
+    public void BinderOverloadRegistersCollectWithOrWithoutImplementation()
+    {
+        var binder = new Binder();
+        ServiceMeshMetricService.BindService(binder, new Collector());
+        ServiceMeshMetricService.BindService(binder, null);
+        Assert.Equal(new[] { "/ServiceMeshMetricService/collect", "/ServiceMeshMetricService/collect" }, binder.Added.Select(a => a.Path));
+        Assert.NotNull(binder.Added[0].Handler);
+        Assert.Null(binder.Added[1].Handler);
     }
 
     [Fact]

@@ -110,8 +110,8 @@ public static partial class ServiceMeshMetricService
   public static void BindService(grpc::ServiceBinderBase serviceBinder, ServiceMeshMetricServiceBase serviceImpl)
   {
     // Registers the same method and handler as the builder overload, so both binding paths serve
-    // the same route.
-    serviceBinder.AddMethod(__Method_collect, serviceImpl.collect);
+    // the same route; a null serviceImpl registers the method without a handler.
+    serviceBinder.AddMethod(__Method_collect, serviceImpl == null ? null : new grpc::ClientStreamingServerMethod<global::ServiceMeshMetric, global::MeshProbeDownstream>(serviceImpl.collect));
   }
 
 }
