@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace LorvaVia.NetworkProtocol.V3 {
 
-  /// <summary>Holder for reflection information generated from Browser/BrowserPerf.proto</summary>
+  /// <summary>Holder for reflection information generated from browser/BrowserPerf.proto</summary>
   public static class BrowserPerfReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Browser/BrowserPerf.proto</summary>
+    /// <summary>File descriptor for browser/BrowserPerf.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
